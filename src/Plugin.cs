@@ -15,12 +15,12 @@ public class Plugin : BaseUnityPlugin
     public static string Name => "NoSporeLizards";
     public static string Version => "0.1.0";
 
-    internal new static ManualLogSource Log { get; private set; }
+    internal static ManualLogSource Log { get; private set; }
     internal static ConfigEntry<bool> DisableSpawns { get; private set; }
 
     private void Awake()
     {
-        Log = base.Logger;
+        Log = Logger;
         DisableSpawns = Config.Bind(
             "Spawns",
             "Disable Spawns",
